@@ -1,4 +1,6 @@
-public class NumerateHoles : global::RevitPythonShell.RpsRuntime.RpsExternalCommandScriptBase {
+using RevitPythonShell.RpsRuntime;
+
+public class NumerateHoles : RpsExternalCommandScriptBase {
     /// <summary>
     /// The script path is absolute, so it must exist on every machine.
     /// </summary>
